@@ -271,21 +271,19 @@ namespace AxSolriRex
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.HangUp"]/*' />
         public virtual System.Boolean HangUp()
         {
-            // The same guard and cast pattern repeats in every control method below. The COM
-            // call's return value is cast to the declared .NET type and passed on unchanged, so a
+            // The same guard pattern repeats in every control method below. The COM
+            // call's return value is passed on unchanged, so a
             // false result means the control rejected the operation. GetLastError may give the
             // reason.
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("HangUp", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.HangUp();
-            return ret;
+            return ocx.HangUp();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.AnswerCall"]/*' />
         public virtual System.Boolean AnswerCall()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("AnswerCall", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.AnswerCall();
-            return ret;
+            return ocx.AnswerCall();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.Connect"]/*' />
@@ -294,24 +292,21 @@ namespace AxSolriRex
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Connect", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The address and port are passed straight to the control. No format or range check is
             // done here, so an invalid address or port is reported only by the control's result.
-            System.Boolean ret = (System.Boolean) ocx.Connect(iP, port);
-            return ret;
+            return ocx.Connect(iP, port);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.Disconnect"]/*' />
         public virtual System.Boolean Disconnect()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Disconnect", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.Disconnect();
-            return ret;
+            return ocx.Disconnect();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.Logout"]/*' />
         public virtual System.Boolean Logout()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Logout", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.Logout();
-            return ret;
+            return ocx.Logout();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.Login"]/*' />
@@ -320,64 +315,56 @@ namespace AxSolriRex
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Login", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The password is passed as a plain string to the control and is neither stored nor
             // altered here.
-            System.Boolean ret = (System.Boolean) ocx.Login(agentID, agentGroupID, deviceAddress, password);
-            return ret;
+            return ocx.Login(agentID, agentGroupID, deviceAddress, password);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.GetAgentID"]/*' />
         public virtual System.String GetAgentID()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetAgentID", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = (System.String) ocx.GetAgentID();
-            return ret;
+            return ocx.GetAgentID();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.GetDeviceID"]/*' />
         public virtual System.String GetDeviceID()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetDeviceID", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = (System.String) ocx.GetDeviceID();
-            return ret;
+            return ocx.GetDeviceID();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.ChangeAgentStatus"]/*' />
         public virtual System.Boolean ChangeAgentStatus(System.Int16 state, System.String description)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ChangeAgentStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.ChangeAgentStatus(state, description);
-            return ret;
+            return ocx.ChangeAgentStatus(state, description);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.MakeCall"]/*' />
         public virtual System.Boolean MakeCall(System.String dest, System.String data)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("MakeCall", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.MakeCall(dest, data);
-            return ret;
+            return ocx.MakeCall(dest, data);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.TransferCall"]/*' />
         public virtual System.Boolean TransferCall(System.String dest, System.String data)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TransferCall", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.TransferCall(dest, data);
-            return ret;
+            return ocx.TransferCall(dest, data);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.ConferenceCall"]/*' />
         public virtual System.Boolean ConferenceCall(System.String dest, System.String data)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ConferenceCall", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.ConferenceCall(dest, data);
-            return ret;
+            return ocx.ConferenceCall(dest, data);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.Cancel"]/*' />
         public virtual System.Boolean Cancel()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Cancel", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.Cancel();
-            return ret;
+            return ocx.Cancel();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.QueryFunction"]/*' />
@@ -386,66 +373,58 @@ namespace AxSolriRex
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("QueryFunction", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The integer result comes from the control as is. Its meaning depends on the
             // functionID the control defines, and this wrapper does not interpret it.
-            System.Int32 ret = (System.Int32) ocx.QueryFunction(functionID);
-            return ret;
+            return ocx.QueryFunction(functionID);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.GetStatus"]/*' />
         public virtual System.Int16 GetStatus()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
-            // The status value is narrowed to Int16 by the cast. That matches the Int16 state
+            // The status value comes back as an Int16. That matches the Int16 state
             // taken by ChangeAgentStatus and carried in agentStatusEvent.status.
-            System.Int16 ret = (System.Int16) ocx.GetStatus();
-            return ret;
+            return ocx.GetStatus();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.ChangeAgentPassword"]/*' />
         public virtual System.Boolean ChangeAgentPassword(System.String oldPassword, System.String newPassword)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ChangeAgentPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.ChangeAgentPassword(oldPassword, newPassword);
-            return ret;
+            return ocx.ChangeAgentPassword(oldPassword, newPassword);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.SendTXTMessage"]/*' />
         public virtual System.Boolean SendTXTMessage(System.String address, System.String message)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("SendTXTMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.SendTXTMessage(address, message);
-            return ret;
+            return ocx.SendTXTMessage(address, message);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.StartMonitor"]/*' />
         public virtual System.Boolean StartMonitor()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("StartMonitor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.StartMonitor();
-            return ret;
+            return ocx.StartMonitor();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.StopMonitor"]/*' />
         public virtual System.Boolean StopMonitor()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("StopMonitor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.StopMonitor();
-            return ret;
+            return ocx.StopMonitor();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.IsMonitor"]/*' />
         public virtual System.Boolean IsMonitor()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("IsMonitor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.IsMonitor();
-            return ret;
+            return ocx.IsMonitor();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.KickOut"]/*' />
         public virtual System.Boolean KickOut(System.String agentID)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("KickOut", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.KickOut(agentID);
-            return ret;
+            return ocx.KickOut(agentID);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.GetLeaveCauses"]/*' />
@@ -454,24 +433,21 @@ namespace AxSolriRex
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetLeaveCauses", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The buffer and its byte length are plain Int32 values handed on unchanged. count is
             // passed by reference so the control can write back how many entries it returned.
-            System.Boolean ret = (System.Boolean) ocx.GetLeaveCauses(buf, bufbytelen, ref count);
-            return ret;
+            return ocx.GetLeaveCauses(buf, bufbytelen, ref count);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.Intrude"]/*' />
         public virtual System.Boolean Intrude(System.String agentID)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Intrude", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.Intrude(agentID);
-            return ret;
+            return ocx.Intrude(agentID);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.GetLastError"]/*' />
         public virtual System.String GetLastError()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetLastError", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = (System.String) ocx.GetLastError();
-            return ret;
+            return ocx.GetLastError();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.Connect2"]/*' />
@@ -480,8 +456,7 @@ namespace AxSolriRex
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Connect2", AxHost.ActiveXInvokeKind.MethodInvoke);
             // Two address and port pairs are passed in the order given. Which pair the control
             // tries first is decided by the control, not here.
-            System.Boolean ret = (System.Boolean) ocx.Connect2(address1, port1, address2, port2);
-            return ret;
+            return ocx.Connect2(address1, port1, address2, port2);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.AcceptService"]/*' />
@@ -498,40 +473,35 @@ namespace AxSolriRex
         public virtual System.Boolean Intercept(System.String agentID)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Intercept", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.Intercept(agentID);
-            return ret;
+            return ocx.Intercept(agentID);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.ConsultCall"]/*' />
         public virtual System.Boolean ConsultCall(System.String dest, System.String data)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ConsultCall", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.ConsultCall(dest, data);
-            return ret;
+            return ocx.ConsultCall(dest, data);
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.CompleteTransfer"]/*' />
         public virtual System.Boolean CompleteTransfer()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("CompleteTransfer", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.CompleteTransfer();
-            return ret;
+            return ocx.CompleteTransfer();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.HoldCall"]/*' />
         public virtual System.Boolean HoldCall()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("HoldCall", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.HoldCall();
-            return ret;
+            return ocx.HoldCall();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.RetrieveCall"]/*' />
         public virtual System.Boolean RetrieveCall()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("RetrieveCall", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean) ocx.RetrieveCall();
-            return ret;
+            return ocx.RetrieveCall();
         }
 
         /// <include file='doc\AxCTIClass.uex' path='docs/doc[@for="AxRenmelorCTIX.CreateSink"]/*' />
